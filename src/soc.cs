@@ -88,7 +88,7 @@ namespace StacksOfCoins
                 bmp.Dispose();
             }
             SoundPlayer simpleSound = new SoundPlayer();
-            simpleSound.SoundLocation = @"Resources\Sounds\Snap.wav";
+            simpleSound.SoundLocation = @"Resources/Sounds/Snap.wav";
             simpleSound.Play();
         }
 
@@ -261,7 +261,7 @@ namespace StacksOfCoins
                 ((PictureBox)Controls["Stack_" + mr + "_" + mmm]).Visible = false;
 
                 SoundPlayer PCSweepSound = new SoundPlayer();
-                PCSweepSound.SoundLocation = @"Resources\Sounds\Sweep.wav";
+                PCSweepSound.SoundLocation = @"Resources/Sounds/Sweep.wav";
                 PCSweepSound.Play();
                 for (int i = 1; i < 1500; i++) { }
             }
@@ -355,7 +355,7 @@ namespace StacksOfCoins
             }
 
             SoundPlayer SweepSound = new SoundPlayer();
-            SweepSound.SoundLocation = @"Resources\Sounds\Sweep.wav";
+            SweepSound.SoundLocation = @"Resources/Sounds/Sweep.wav";
             SweepSound.Play();
         }
 

@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Resources;
 using System.Windows.Forms;
-using StacksOfCoins;
+using Xunit;
 
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace StacksOfCoins.Tests
 {
@@ -39,12 +40,14 @@ namespace StacksOfCoins.Tests
 
         public PictureBox Coin(int row, int column) { return Get<PictureBox>("Stack_" + row + "_" + column); }
 
-        public IEnumerable<PictureBox> Coins()
-        {
-            return Enumerable.Range(1, 4).SelectMany(r => Enumerable.Range(1, 2 * r - 1).Select(c => Coin(r, c)));
-        }
+        public IEnumerable<PictureBox> Row(int row) { return Enumerable.Range(1, 2 * row - 1).Select(c => Coin(row, c)); }
+
+        public IEnumerable<PictureBox> Coins() { return Enumerable.Range(1, 4).SelectMany(Row); }
 
         public int[] Rows { get { return (int[])Form.rowCount.Clone(); } }
+
+        /// <summary>The coins still showing in each row.</summary>
+        public int[] Showing { get { return Enumerable.Range(1, 4).Select(r => Row(r).Count(c => c.Visible)).ToArray(); } }
 
         public void Press(string button) { Get<Button>(button).PerformClick(); }
 
@@ -57,7 +60,38 @@ namespace StacksOfCoins.Tests
         }
 
         /// <summary>Clicks the leftmost coin still showing in a row.</summary>
-        public void TakeFrom(int row) { Click(Enumerable.Range(1, 2 * row - 1).Select(c => Coin(row, c)).First(c => c.Visible)); }
+        public void TakeFrom(int row) { Click(Row(row).First(c => c.Visible)); }
+
+        /// <summary>
+        /// Misère rule, in its textbook form: the side that just moved wins with best play when every
+        /// row holds at most one coin and an odd number of them hold one, or else when the rows XOR to 0.
+        /// </summary>
+        public static bool LeavesWin(int[] rows)
+        {
+            return rows.All(n => n <= 1) ? rows.Sum() % 2 == 1 : rows.Aggregate((a, b) => a ^ b) == 0;
+        }
+
+        /// <summary>Plays the player's best move: the first that leaves a position LeavesWin holds for.</summary>
+        public void MoveToWinningPosition()
+        {
+            for (int row = 1; row <= 4; row++)
+                for (int left = 0; left < Form.rowCount[row - 1]; left++)
+                {
+                    int[] after = Rows;
+                    after[row - 1] = left;
+                    if (!LeavesWin(after)) continue;
+                    while (Form.rowCount[row - 1] > left) TakeFrom(row);
+                    return;
+                }
+            throw new InvalidOperationException("no winning move from " + string.Join(",", Rows));
+        }
+
+        /// <summary>Whether a picture box shows the named picture of the game's resources.</summary>
+        public static bool Shows(PictureBox box, string picture)
+        {
+            var expected = (Bitmap)new ResourceManager("StacksOfCoins.Properties.Resources", typeof(SoC).Assembly).GetObject(picture);
+            return box.Image.Size == expected.Size && ((Bitmap)box.Image).GetPixel(0, 0) == expected.GetPixel(0, 0);
+        }
 
         public static bool IsGray(PictureBox coin)
         {
