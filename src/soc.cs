@@ -83,7 +83,7 @@ namespace StacksOfCoins
             {
                 this.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
 
-                Clipboard.SetImage(bmp);
+                Clipboard.SetImage(new Bitmap(bmp));
 
                 bmp.Dispose();
             }

@@ -93,6 +93,17 @@ namespace StacksOfCoins.Tests
             return box.Image.Size == expected.Size && ((Bitmap)box.Image).GetPixel(0, 0) == expected.GetPixel(0, 0);
         }
 
+        /// <summary>
+        /// The picture on the clipboard. Mono's Clipboard.GetImage answers null in the process that put
+        /// the picture there, so this reads the picture Mono keeps to hand to other programs.
+        /// </summary>
+        public static Image ClipboardImage()
+        {
+            object data = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")
+                .GetField("Clipboard", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return (Image)data.GetType().GetField("image_source", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(data);
+        }
+
         public static bool IsGray(PictureBox coin)
         {
             Color pixel = ((Bitmap)coin.Image).GetPixel(0, 0);

@@ -133,5 +133,41 @@ namespace StacksOfCoins.Tests
                 Assert.False(game.Get<Button>("PCmove_btn").Enabled);
             }
         }
+
+        [Fact]
+        public void SnapPutsThePictureOfTheWindowOnTheClipboard()
+        {
+            using (var game = new Game())
+            {
+                game.Press("SnapSoC_btn");
+                Assert.Equal(game.Form.Size, Game.ClipboardImage().Size);
+            }
+        }
+
+        [Fact]
+        public void AboutTellsWhatTheGameIs()
+        {
+            using (var game = new Game())
+            {
+                game.Press("AboutSoC_btn");
+                Assert.StartsWith("About Stacks of Coins: Stacks of Coins is a mathematical Game of Strategy", game.Boxes.Single());
+            }
+        }
+
+        [Fact]
+        public void CloseAsksAndNoKeepsTheGameOpen()
+        {
+            using (var game = new Game())
+            {
+                game.Answer = DialogResult.No;
+                game.Form.Close();
+                Assert.True(game.Form.Visible);
+
+                game.Answer = DialogResult.Yes;
+                game.Form.Close();
+                Assert.True(game.Form.IsDisposed);
+                Assert.All(game.Boxes, box => Assert.StartsWith("Stacks of Coins INFO: Stacks of Coins Exclamation:", box));
+            }
+        }
     }
 }
