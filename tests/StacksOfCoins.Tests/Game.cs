@@ -80,7 +80,7 @@ namespace StacksOfCoins.Tests
                     int[] after = Rows;
                     after[row - 1] = left;
                     if (!LeavesWin(after)) continue;
-                    while (Form.rowCount[row - 1] > left) TakeFrom(row);
+                    for (int take = Form.rowCount[row - 1] - left; take > 0; take--) TakeFrom(row);
                     return;
                 }
             throw new InvalidOperationException("no winning move from " + string.Join(",", Rows));

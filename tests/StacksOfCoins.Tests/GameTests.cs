@@ -102,7 +102,7 @@ namespace StacksOfCoins.Tests
             using (var game = new Game())
             {
                 game.Press("newSoC_btn");
-                while (game.Rows.Sum() > 0)
+                for (int turn = 0; turn < 16 && game.Rows.Sum() > 0; turn++)
                 {
                     game.TakeFrom(game.Rows.ToList().FindIndex(n => n > 0) + 1);
                     if (game.Rows.Sum() > 0) game.Press("PCmove_btn");
@@ -120,7 +120,7 @@ namespace StacksOfCoins.Tests
             using (var game = new Game())
             {
                 game.Press("newSoC_btn");
-                while (game.Rows.Sum() > 0)
+                for (int turn = 0; turn < 16 && game.Rows.Sum() > 0; turn++)
                 {
                     game.Press("PCmove_btn");
                     if (game.Rows.Sum() > 0) game.MoveToWinningPosition();
