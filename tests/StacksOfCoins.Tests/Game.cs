@@ -104,12 +104,6 @@ namespace StacksOfCoins.Tests
             return (Image)data.GetType().GetField("image_source", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(data);
         }
 
-        public static bool IsGray(PictureBox coin)
-        {
-            Color pixel = ((Bitmap)coin.Image).GetPixel(0, 0);
-            return pixel.R == pixel.G && pixel.G == pixel.B;
-        }
-
         public void Dispose()
         {
             answerer.Dispose();

@@ -11,7 +11,7 @@ namespace StacksOfCoins.Tests
         {
             using (var game = new Game())
             {
-                Assert.Equal(16, game.Coins().Count(Game.IsGray));
+                Assert.All(game.Coins(), c => Assert.True(Game.Shows(c, "CoinsGray_img")));
                 Assert.False(game.Get<Button>("PCmove_btn").Enabled);
             }
         }
@@ -23,7 +23,7 @@ namespace StacksOfCoins.Tests
             {
                 game.Press("newSoC_btn");
                 Assert.Equal(new[] { 1, 3, 5, 7 }, game.Rows);
-                Assert.All(game.Coins(), c => Assert.True(c.Visible && c.Enabled && !Game.IsGray(c)));
+                Assert.All(game.Coins(), c => Assert.True(c.Visible && c.Enabled && Game.Shows(c, "Coins_img")));
                 Assert.True(game.Get<Button>("PCmove_btn").Enabled);
 
                 game.TakeFrom(4);
