@@ -33,6 +33,7 @@ namespace StacksOfCoins
         private double im = 134456.0;
         private double ia = 8121.0;
         private double ic = 28411.0;
+        private SpeechSynthesizer PCvoice = new SpeechSynthesizer();
 
         /// <summary>
         /// Stacks show in gray and the computer button is dimmed with alpha 144 until a game is
@@ -138,7 +139,6 @@ namespace StacksOfCoins
 
         private void PCmove_btn_Click(object sender, EventArgs e)
         {
-            SpeechSynthesizer PCvoice = new SpeechSynthesizer();
             PCvoice.Volume = 100;
             PCvoice.Rate = -5;
             PCvoice.SetOutputToDefaultAudioDevice();
@@ -263,6 +263,7 @@ namespace StacksOfCoins
                 SoundPlayer PCSweepSound = new SoundPlayer();
                 PCSweepSound.SoundLocation = @"Resources/Sounds/Sweep.wav";
                 PCSweepSound.Play();
+                PCSweepSound.Dispose();
                 for (int i = 1; i < 1500; i++) { }
             }
             masterMoves.Text = mm.ToString();
@@ -357,6 +358,7 @@ namespace StacksOfCoins
             SoundPlayer SweepSound = new SoundPlayer();
             SweepSound.SoundLocation = @"Resources/Sounds/Sweep.wav";
             SweepSound.Play();
+            SweepSound.Dispose();
         }
 
         private PictureBox SZ_Elogo;
@@ -399,6 +401,7 @@ namespace StacksOfCoins
             {
                 components.Dispose();
             }
+            if (disposing) PCvoice.Dispose();
             base.Dispose(disposing);
         }
 

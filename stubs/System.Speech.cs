@@ -5,7 +5,7 @@ using System;
 
 namespace System.Speech.Synthesis
 {
-    public class SpeechSynthesizer
+    public class SpeechSynthesizer : IDisposable
     {
         public int Volume { get; set; }
         public int Rate { get; set; }
@@ -16,5 +16,7 @@ namespace System.Speech.Synthesis
         {
             Console.WriteLine(textToSpeak);
         }
+
+        public void Dispose() { }
     }
 }
