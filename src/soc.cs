@@ -27,7 +27,7 @@ namespace StacksOfCoins
         /// played before then.
         /// </summary>
         public int[] rowCount = new int[4];
-        public int next_to_that, sp, zz, z, mm, pm, pam;
+        public int playerRow, countBefore, masterColumn, masterRow, masterMoveCount, playerMoveCount, playerMoved;
         public string whoIsTaker;
         public double iran;
         private double im = 134456.0;
@@ -120,9 +120,9 @@ namespace StacksOfCoins
 
                 labelAchievement.Visible = false;
 
-                mm = 0;
-                pm = 0;
-                pam = 0;
+                masterMoveCount = 0;
+                playerMoveCount = 0;
+                playerMoved = 0;
                 masterMoves.Text = "0";
                 playerMoves.Text = "0";
 
@@ -132,7 +132,7 @@ namespace StacksOfCoins
                 rowCount[3] = 7;
 
                 // 6 marks a fresh game, so the player may open in any row.
-                next_to_that = 6;
+                playerRow = 6;
                 randomize();
             }
         }
@@ -144,49 +144,49 @@ namespace StacksOfCoins
             PCvoice.SetOutputToDefaultAudioDevice();
 
             // Reopens the player's move counter for the next turn.
-            pam = 0;
+            playerMoved = 0;
 
             if ((rowCount[0] + rowCount[1] + rowCount[2] + rowCount[3]) != 0)
             {
-                // next_to_that is 6 after New Game, 5 after the computer moved, or otherwise the
+                // playerRow is 6 after New Game, 5 after the computer moved, or otherwise the
                 // row the player is taking from. The computer moves only once per player turn; a
                 // second press just speaks "Your turn."
-                if ((next_to_that != 5) && (rowCount[0] + rowCount[1] + rowCount[2] + rowCount[3]) != 0)
+                if ((playerRow != 5) && (rowCount[0] + rowCount[1] + rowCount[2] + rowCount[3]) != 0)
                 {
-                    next_to_that = 5;
-                    z = chance(4) + 1;
+                    playerRow = 5;
+                    masterRow = chance(4) + 1;
 
                     // When the board already passes the test before the move, no reduction can
                     // keep it there, so a single coin is taken from the first non-empty row at or
-                    // after the random row z.
+                    // after the random row masterRow.
                     if (winning_position() == true)
                     {
                         // Do FINAL Moves
 
-                        while (rowCount[z - 1] == 0) z = (z % 4) + 1;
+                        while (rowCount[masterRow - 1] == 0) masterRow = (masterRow % 4) + 1;
 
-                        for (int i = 1; i <= (2 * z - 1); i++)
-                        { if (((PictureBox)Controls["Stack_" + z + "_" + i]).Image != null) { zz = i; break; } }
+                        for (int i = 1; i <= (2 * masterRow - 1); i++)
+                        { if (((PictureBox)Controls["Stack_" + masterRow + "_" + i]).Image != null) { masterColumn = i; break; } }
 
                         whoIsTaker = "Master";
-                        one_way(z, zz, whoIsTaker);
+                        one_way(masterRow, masterColumn, whoIsTaker);
                     }
                     else
                     {
-                        // Try each non-empty row in turn from z, lowering it one coin at a time
-                        // until the test passes. If the row empties first it is restored from sp
-                        // and the next row is tried. This ends with rowCount already holding the
-                        // new count and sp the old one.
+                        // Try each non-empty row in turn from masterRow, lowering it one coin at a
+                        // time until the test passes. If the row empties first it is restored from
+                        // countBefore and the next row is tried. This ends with rowCount already
+                        // holding the new count and countBefore the old one.
                         while (!winning_position())
                         {
-                            z = (z % 4) + 1;
-                            while (rowCount[z - 1] == 0) z = (z % 4) + 1;
-                            sp = rowCount[z - 1];
-                            while ((!winning_position()) && (rowCount[z - 1] != 0)) rowCount[z - 1]--;
-                            if (!winning_position()) rowCount[z - 1] = sp;
+                            masterRow = (masterRow % 4) + 1;
+                            while (rowCount[masterRow - 1] == 0) masterRow = (masterRow % 4) + 1;
+                            countBefore = rowCount[masterRow - 1];
+                            while ((!winning_position()) && (rowCount[masterRow - 1] != 0)) rowCount[masterRow - 1]--;
+                            if (!winning_position()) rowCount[masterRow - 1] = countBefore;
                         }
                         // m_way only removes pictures; rowCount was lowered above.
-                        m_way(z);
+                        m_way(masterRow);
                     }
                 }
                 else
@@ -244,21 +244,21 @@ namespace StacksOfCoins
         }
 
         /// <summary>
-        /// Hides sp minus rowCount[mr - 1] pictures in row mr, always the leftmost still showing,
-        /// and counts the whole removal as one computer move. Example: sp 5 and count 2 hide three
-        /// pictures.
+        /// Hides countBefore minus rowCount[row - 1] pictures in the row, always the leftmost still
+        /// showing, and counts the whole removal as one computer move. Example: countBefore 5 and
+        /// count 2 hide three pictures.
         /// </summary>
-        void m_way(int mr)
+        void m_way(int row)
         {
-            int mmm = 0;
-            mm++;
-            while (rowCount[mr - 1] < sp)
+            int column = 0;
+            masterMoveCount++;
+            while (rowCount[row - 1] < countBefore)
             {
-                sp--;
-                for (int m = 1; m <= (2 * mr - 1); m++)
-                { if (((PictureBox)Controls["Stack_" + mr + "_" + m]).Image != null) { mmm = m; break; } }
-                ((PictureBox)Controls["Stack_" + mr + "_" + mmm]).Image = null;
-                ((PictureBox)Controls["Stack_" + mr + "_" + mmm]).Visible = false;
+                countBefore--;
+                for (int m = 1; m <= (2 * row - 1); m++)
+                { if (((PictureBox)Controls["Stack_" + row + "_" + m]).Image != null) { column = m; break; } }
+                ((PictureBox)Controls["Stack_" + row + "_" + column]).Image = null;
+                ((PictureBox)Controls["Stack_" + row + "_" + column]).Visible = false;
 
                 SoundPlayer PCSweepSound = new SoundPlayer();
                 PCSweepSound.SoundLocation = @"Resources/Sounds/Sweep.wav";
@@ -266,7 +266,7 @@ namespace StacksOfCoins
                 PCSweepSound.Dispose();
                 for (int i = 1; i < 1500; i++) { }
             }
-            masterMoves.Text = mm.ToString();
+            masterMoves.Text = masterMoveCount.ToString();
         }
 
         private void AboutSoC_btn_Click(object sender, EventArgs e)
@@ -303,8 +303,8 @@ namespace StacksOfCoins
             {
                 // The first coin taken after a computer move fixes the row; later clicks in other
                 // rows do nothing until the computer has moved.
-                if ((next_to_that == 5 || next_to_that == 6) && rowCount[r - 1] != 0) next_to_that = r;
-                if ((next_to_that == r) && rowCount[r - 1] != 0)
+                if ((playerRow == 5 || playerRow == 6) && rowCount[r - 1] != 0) playerRow = r;
+                if ((playerRow == r) && rowCount[r - 1] != 0)
                 {
                     whoIsTaker = "Player";
                     one_way(r, c, whoIsTaker);
@@ -345,14 +345,14 @@ namespace StacksOfCoins
 
             if (whoIsSender == "Master")
             { 
-                mm++;
-                masterMoves.Text = mm.ToString();
+                masterMoveCount++;
+                masterMoves.Text = masterMoveCount.ToString();
             }
-            else if (whoIsSender == "Player" && pm <= mm && pam == 0)
+            else if (whoIsSender == "Player" && playerMoveCount <= masterMoveCount && playerMoved == 0)
             {
-                pm++;
-                pam = 1;
-                playerMoves.Text = pm.ToString();
+                playerMoveCount++;
+                playerMoved = 1;
+                playerMoves.Text = playerMoveCount.ToString();
             }
 
             SoundPlayer SweepSound = new SoundPlayer();
