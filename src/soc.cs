@@ -169,7 +169,7 @@ namespace StacksOfCoins
                         { if (((PictureBox)Controls["Stack_" + masterRow + "_" + i]).Image != null) { masterColumn = i; break; } }
 
                         whoIsTaker = "Master";
-                        one_way(masterRow, masterColumn, whoIsTaker);
+                        take_coin(masterRow, masterColumn, whoIsTaker);
                     }
                     else
                     {
@@ -185,8 +185,8 @@ namespace StacksOfCoins
                             while ((!winning_position()) && (rowCount[masterRow - 1] != 0)) rowCount[masterRow - 1]--;
                             if (!winning_position()) rowCount[masterRow - 1] = countBefore;
                         }
-                        // m_way only removes pictures; rowCount was lowered above.
-                        m_way(masterRow);
+                        // show_master_move only removes pictures; rowCount was lowered above.
+                        show_master_move(masterRow);
                     }
                 }
                 else
@@ -248,7 +248,7 @@ namespace StacksOfCoins
         /// showing, and counts the whole removal as one computer move. Example: countBefore 5 and
         /// count 2 hide three pictures.
         /// </summary>
-        void m_way(int row)
+        void show_master_move(int row)
         {
             int column = 0;
             masterMoveCount++;
@@ -307,7 +307,7 @@ namespace StacksOfCoins
                 if ((playerRow == r) && rowCount[r - 1] != 0)
                 {
                     whoIsTaker = "Player";
-                    one_way(r, c, whoIsTaker);
+                    take_coin(r, c, whoIsTaker);
                 }
                 // The player took the last coin, so the player loses.
                 if ((rowCount[0] + rowCount[1] + rowCount[2] + rowCount[3]) == 0)
@@ -335,7 +335,7 @@ namespace StacksOfCoins
         /// <summary>
         /// Removes one coin from row r and hides picture c of that row.
         /// </summary>
-        void one_way(int r, int c, string whoIsSender)
+        void take_coin(int r, int c, string whoIsSender)
         {
             rowCount[r - 1]--;
 
