@@ -52,7 +52,7 @@ namespace StacksOfCoins
         /// </summary>
         int randomize()
         {
-            iran = Convert.ToDouble(DateTime.Now.Second);         
+            iran = DateTime.Now.Second;
             return (int)iran;
         }
 
@@ -85,8 +85,6 @@ namespace StacksOfCoins
                 this.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
 
                 Clipboard.SetImage(new Bitmap(bmp));
-
-                bmp.Dispose();
             }
             SoundPlayer simpleSound = new SoundPlayer();
             simpleSound.SoundLocation = @"Resources/Sounds/Snap.wav";
@@ -107,8 +105,8 @@ namespace StacksOfCoins
                 for (int i = 1; i <= 4; i++)
                 for (int j = 1; j <= (2 * i - 1); j++)
                 { ((PictureBox)Controls["Stack_" + i + "_" + j]).Image = Properties.Resources.Coins_img;
-                  ((PictureBox)Controls["Stack_" + i + "_" + j]).Enabled = true;
-                  ((PictureBox)Controls["Stack_" + i + "_" + j]).Visible = true; }
+                  Controls["Stack_" + i + "_" + j].Enabled = true;
+                  Controls["Stack_" + i + "_" + j].Visible = true; }
 
                 // Full alpha marks the computer button as usable again.
                 PCmove_btn.BackColor = Color.FromArgb(255, Color.WhiteSmoke);
@@ -159,7 +157,7 @@ namespace StacksOfCoins
                     // When the board already passes the test before the move, no reduction can
                     // keep it there, so a single coin is taken from the first non-empty row at or
                     // after the random row masterRow.
-                    if (winning_position() == true)
+                    if (winning_position())
                     {
                         // Do FINAL Moves
 
@@ -239,8 +237,7 @@ namespace StacksOfCoins
         {
             bool eventA = (rowCount[0] ^ rowCount[1] ^ rowCount[2] ^ rowCount[3]) == 0;
             bool eventB = (rowCount[0] | rowCount[1] | rowCount[2] | rowCount[3]) == 1;
-            bool pp = eventA ^ eventB;
-            return pp;
+            return eventA ^ eventB;
         }
 
         /// <summary>
@@ -258,7 +255,7 @@ namespace StacksOfCoins
                 for (int m = 1; m <= (2 * row - 1); m++)
                 { if (((PictureBox)Controls["Stack_" + row + "_" + m]).Image != null) { column = m; break; } }
                 ((PictureBox)Controls["Stack_" + row + "_" + column]).Image = null;
-                ((PictureBox)Controls["Stack_" + row + "_" + column]).Visible = false;
+                Controls["Stack_" + row + "_" + column].Visible = false;
 
                 SoundPlayer PCSweepSound = new SoundPlayer();
                 PCSweepSound.SoundLocation = @"Resources/Sounds/Sweep.wav";
@@ -340,8 +337,8 @@ namespace StacksOfCoins
             rowCount[r - 1]--;
 
             ((PictureBox)Controls["Stack_" + r + "_" + c]).Image = null;
-            ((PictureBox)Controls["Stack_" + r + "_" + c]).Enabled = false;
-            ((PictureBox)Controls["Stack_" + r + "_" + c]).Visible = false;
+            Controls["Stack_" + r + "_" + c].Enabled = false;
+            Controls["Stack_" + r + "_" + c].Visible = false;
 
             if (whoIsSender == "Master")
             { 
