@@ -235,9 +235,9 @@ namespace StacksOfCoins
         /// </summary>
         bool winning_position()
         {
-            bool eventA = (rowCount[0] ^ rowCount[1] ^ rowCount[2] ^ rowCount[3]) == 0;
-            bool eventB = (rowCount[0] | rowCount[1] | rowCount[2] | rowCount[3]) == 1;
-            return eventA ^ eventB;
+            bool rowsXorToZero = (rowCount[0] ^ rowCount[1] ^ rowCount[2] ^ rowCount[3]) == 0;
+            bool onlySingleCoinsLeft = (rowCount[0] | rowCount[1] | rowCount[2] | rowCount[3]) == 1;
+            return rowsXorToZero ^ onlySingleCoinsLeft;
         }
 
         /// <summary>
